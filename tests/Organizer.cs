@@ -18,21 +18,29 @@ namespace IdealPersonalOrganizer.Tests
         protected uxMainForm form;
         // Caption and text of each message box the test answered, in order.
         protected List<string> messages = new List<string>();
+        Queue<Action<Form>> queue = new Queue<Action<Form>>();
+        HashSet<Form> answered = new HashSet<Form>();
+        Timer timer = new Timer();
 
         protected Organizer()
         {
-            folder = Path.Combine(Path.GetTempPath(), "organizer-test-" + Guid.NewGuid().ToString("N"));
+            // Under the home folder, which the folder dialog's tree reaches.
+            folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "organizer-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.db"), Path.Combine(folder, "data.db"));
             Environment.CurrentDirectory = folder;
+            timer.Interval = 100;
+            timer.Tick += answerDialogs;
         }
 
         public void Dispose()
         {
+            timer.Dispose();
             foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
             {
                 open.Close();
             }
+            Directory.Delete(folder, true);
         }
 
         protected uxMainForm Open()
@@ -77,34 +85,35 @@ namespace IdealPersonalOrganizer.Tests
         // for is closed and noted as unexpected, so that a test fails instead of hanging.
         protected void Answer(params Action<Form>[] steps)
         {
-            Queue<Action<Form>> queue = new Queue<Action<Form>>(steps);
-            HashSet<Form> answered = new HashSet<Form>();
-            Timer timer = new Timer();
-            timer.Interval = 100;
-            timer.Tick += (sender, e) =>
+            foreach (Action<Form> step in steps)
             {
-                foreach (Form dialog in Application.OpenForms.Cast<Form>().ToList())
+                queue.Enqueue(step);
+            }
+            timer.Start();
+        }
+
+        void answerDialogs(object sender, EventArgs e)
+        {
+            foreach (Form dialog in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (dialog.Modal && answered.Add(dialog))
                 {
-                    if (dialog.Modal && answered.Add(dialog))
+                    FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    if (text != null)
                     {
-                        FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                        if (text != null)
-                        {
-                            messages.Add(dialog.Text + ": " + text.GetValue(dialog));
-                        }
-                        if (queue.Count > 0)
-                        {
-                            queue.Dequeue()(dialog);
-                        }
-                        else
-                        {
-                            messages.Add("unexpected dialog: " + dialog.Text);
-                            dialog.Close();
-                        }
+                        messages.Add(dialog.Text + ": " + text.GetValue(dialog));
+                    }
+                    if (queue.Count > 0)
+                    {
+                        queue.Dequeue()(dialog);
+                    }
+                    else
+                    {
+                        messages.Add("unexpected dialog: " + dialog.Text);
+                        dialog.Close();
                     }
                 }
-            };
-            timer.Start();
+            }
         }
 
         protected static Action<Form> Press(string button)
@@ -137,19 +146,23 @@ namespace IdealPersonalOrganizer.Tests
             };
         }
 
-        // Types the path into the file dialog's "File name:" box, then presses Open.
+        // Types the file's folder into the file dialog's "File name:" box and presses Open, which
+        // goes to that folder, then does the same with the file's path.
         protected static Action<Form> ChooseFile(string path)
         {
             return dialog =>
             {
-                foreach (Control control in dialog.Controls)
+                foreach (string typed in new[] { Path.GetDirectoryName(path), path })
                 {
-                    if (control.GetType() == typeof(ComboBox) && control.Text == "")
+                    foreach (Control control in dialog.Controls)
                     {
-                        control.Text = path;
+                        if (control.GetType() == typeof(ComboBox) && ((ComboBox)control).DropDownStyle == ComboBoxStyle.DropDown)
+                        {
+                            control.Text = typed;
+                        }
                     }
+                    Press("Open")(dialog);
                 }
-                Press("Open")(dialog);
             };
         }
     }
