@@ -550,17 +550,17 @@ namespace IdealPersonalOrganizer
                     
             SQLiteCommand cmd = new SQLiteCommand(cnn);
             cmd.CommandType = System.Data.CommandType.Text;
-            cmd.CommandText = @"VACUUM calendar";
+            cmd.CommandText = @"VACUUM";
             cmd.ExecuteNonQuery();
 
             cmd = new SQLiteCommand(cnn);
             cmd.CommandType = System.Data.CommandType.Text;
-            cmd.CommandText = @"VACUUM contacts";
+            cmd.CommandText = @"VACUUM";
             cmd.ExecuteNonQuery();
 
             cmd = new SQLiteCommand(cnn);
             cmd.CommandType = System.Data.CommandType.Text;
-            cmd.CommandText = @"VACUUM todo";
+            cmd.CommandText = @"VACUUM";
             cmd.ExecuteNonQuery();
 
             MessageBox.Show("Unused memory deleted.", "Completed"
