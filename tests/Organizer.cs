@@ -43,11 +43,10 @@ namespace IdealPersonalOrganizer.Tests
             Directory.Delete(folder, true);
         }
 
-        protected uxMainForm Open()
+        protected void Open()
         {
             form = new uxMainForm();
             form.Show();
-            return form;
         }
 
         protected T Find<T>(string name) where T : Control
