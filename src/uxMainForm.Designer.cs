@@ -17,6 +17,10 @@ namespace IdealPersonalOrganizer
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                cnn.Close();
+            }
             base.Dispose(disposing);
         }
 

@@ -21,8 +21,7 @@ namespace IdealPersonalOrganizer
             InitializeComponent();
 
             // This relative path is resolved against the process working directory, as is the
-            // FileInfo("data.db") used for backups. Restore writes under Application.StartupPath,
-            // so the two refer to the same file only when the app is started from its own folder.
+            // FileInfo("data.db") used for backups and the file that restore writes.
             cnn = new SQLiteConnection("Data Source=data.db");
             cnn.Open();
 
@@ -517,7 +516,7 @@ namespace IdealPersonalOrganizer
                     FileInfo fi = new FileInfo(ofdialog.FileName);
                     // This overwrites the live database file. The open connection and the lists
                     // already loaded still show the old data, hence the request to restart.
-                    fi.CopyTo(Application.StartupPath + @"\" + "data.db", true);
+                    fi.CopyTo("data.db", true);
                     MessageBox.Show("Backup restored, please close then open the organizer.", "Completed"
                     , MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }

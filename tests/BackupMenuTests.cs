@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Windows.Forms;
 using Xunit;
 
 namespace IdealPersonalOrganizer.Tests
@@ -30,26 +29,18 @@ namespace IdealPersonalOrganizer.Tests
         }
 
         [Fact]
-        public void RestoreBackupCopiesTheChosenFileOverDataDbInTheStartupFolder()
+        public void RestoreBackupCopiesTheChosenFileOverTheOpenDataDb()
         {
             string backup = Path.Combine(folder, "old.db");
             File.Copy("data.db", backup);
-            string restored = Path.Combine(Application.StartupPath, "data.db");
-            Assert.False(File.Exists(restored));
+            Sql("INSERT INTO todo (todo_title) VALUES (@p0)", "newer");
             Open();
 
             Answer(ChooseFile(backup), Press("OK"));
             Menu("restoreBackupToolStripMenuItem");
 
-            try
-            {
-                Assert.Equal("Completed: Backup restored, please close then open the organizer.", messages.Single());
-                Assert.Equal(File.ReadAllBytes(backup), File.ReadAllBytes(restored));
-            }
-            finally
-            {
-                File.Delete(restored);
-            }
+            Assert.Equal("Completed: Backup restored, please close then open the organizer.", messages.Single());
+            Assert.Equal(File.ReadAllBytes(backup), File.ReadAllBytes("data.db"));
         }
 
         [Fact]
